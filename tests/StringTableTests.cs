@@ -1,0 +1,86 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using Xunit;
+
+// The tests change thread cultures and StringTable.Culture: run them one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LangResources.Tests
+{
+	public sealed class StringTableTests : IDisposable
+	{
+		private readonly CultureInfo _culture = Thread.CurrentThread.CurrentCulture;
+		private readonly CultureInfo _uiCulture = Thread.CurrentThread.CurrentUICulture;
+
+		public StringTableTests()
+		{
+			Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+			Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
+		}
+
+		public void Dispose()
+		{
+			Thread.CurrentThread.CurrentCulture = _culture;
+			Thread.CurrentThread.CurrentUICulture = _uiCulture;
+			StringTable.Culture = null;
+		}
+
+		[Fact]
+		public void EveryPropertyHasANeutralText()
+		{
+			var missing = typeof(StringTable).GetProperties(BindingFlags.Public | BindingFlags.Static)
+				.Where(p => p.PropertyType == typeof(string) && string.IsNullOrEmpty((string)p.GetValue(null)))
+				.Select(p => p.Name);
+			Assert.Empty(missing);
+		}
+
+		[Theory]
+		[InlineData(Language.English, "en", "Cancel")]
+		[InlineData((Language)99, "en", "Cancel")]
+		public void SetLanguageSwitchesThreadAndTexts(Language language, string culture, string cancel)
+		{
+			var wrapper = new ResourceWrapper();
+			var raised = new List<string>();
+			wrapper.PropertyChanged += (sender, e) => raised.Add(e.PropertyName);
+
+			wrapper.SetLanguage(language);
+
+			Assert.Equal(new[] { "ApplicationStrings" }, raised);
+			Assert.Equal(culture, Thread.CurrentThread.CurrentCulture.Name);
+			Assert.Equal(culture, Thread.CurrentThread.CurrentUICulture.Name);
+			Assert.Equal(cancel, StringTable._Cancel);
+		}
+
+		[Fact]
+		public void SetLanguageLeavesOtherThreadsAlone()
+		{
+			// A thread that does not inherit this one's cultures shows what other threads get.
+			string OtherThreadCultures()
+			{
+				string names = null;
+				var thread = new Thread(() => names = CultureInfo.CurrentCulture.Name + "|" + CultureInfo.CurrentUICulture.Name);
+				thread.UnsafeStart();
+				thread.Join();
+				return names;
+			}
+			var before = OtherThreadCultures();
+
+			new ResourceWrapper().SetLanguage(Language.German);
+
+			Assert.Equal(before, OtherThreadCultures());
+		}
+
+		[Fact]
+		public void CultureWinsOverThreadUICulture()
+		{
+			new ResourceWrapper().SetLanguage(Language.German);
+			StringTable.Culture = new CultureInfo("en");
+
+			Assert.Equal("Cancel", StringTable._Cancel);
+		}
+	}
+}
