@@ -41,6 +41,7 @@ namespace LangResources.Tests
 		[Theory]
 		[InlineData(Language.English, "en", "Cancel")]
 		[InlineData((Language)99, "en", "Cancel")]
+		[InlineData(Language.Italian, "it-IT", "Annulla")]
 		public void SetLanguageSwitchesThreadAndTexts(Language language, string culture, string cancel)
 		{
 			var wrapper = new ResourceWrapper();
