@@ -42,6 +42,7 @@ namespace LangResources.Tests
 		[InlineData(Language.English, "en", "Cancel")]
 		[InlineData((Language)99, "en", "Cancel")]
 		[InlineData(Language.Italian, "it-IT", "Annulla")]
+		[InlineData(Language.Spanish, "es-ES", "Cancelar")]
 		public void SetLanguageSwitchesThreadAndTexts(Language language, string culture, string cancel)
 		{
 			var wrapper = new ResourceWrapper();
