@@ -43,6 +43,7 @@ namespace LangResources.Tests
 		[InlineData((Language)99, "en", "Cancel")]
 		[InlineData(Language.Italian, "it-IT", "Annulla")]
 		[InlineData(Language.Spanish, "es-ES", "Cancelar")]
+		[InlineData(Language.Danish, "da-DK", "Annuller")]
 		public void SetLanguageSwitchesThreadAndTexts(Language language, string culture, string cancel)
 		{
 			var wrapper = new ResourceWrapper();
