@@ -44,6 +44,7 @@ namespace LangResources.Tests
 		[InlineData(Language.Italian, "it-IT", "Annulla")]
 		[InlineData(Language.Spanish, "es-ES", "Cancelar")]
 		[InlineData(Language.Danish, "da-DK", "Annuller")]
+		[InlineData(Language.German, "de-DE", "Abbrechen")]
 		public void SetLanguageSwitchesThreadAndTexts(Language language, string culture, string cancel)
 		{
 			var wrapper = new ResourceWrapper();
