@@ -45,6 +45,7 @@ namespace LangResources.Tests
 		[InlineData(Language.Spanish, "es-ES", "Cancelar")]
 		[InlineData(Language.Danish, "da-DK", "Annuller")]
 		[InlineData(Language.German, "de-DE", "Abbrechen")]
+		[InlineData(Language.French, "fr-FR", "Annuler")]
 		public void SetLanguageSwitchesThreadAndTexts(Language language, string culture, string cancel)
 		{
 			var wrapper = new ResourceWrapper();
