@@ -46,6 +46,7 @@ namespace LangResources.Tests
 		[InlineData(Language.Danish, "da-DK", "Annuller")]
 		[InlineData(Language.German, "de-DE", "Abbrechen")]
 		[InlineData(Language.French, "fr-FR", "Annuler")]
+		[InlineData(Language.Netherland, "nl-NL", "Annuleren")]
 		public void SetLanguageSwitchesThreadAndTexts(Language language, string culture, string cancel)
 		{
 			var wrapper = new ResourceWrapper();
