@@ -47,6 +47,7 @@ namespace LangResources.Tests
 		[InlineData(Language.German, "de-DE", "Abbrechen")]
 		[InlineData(Language.French, "fr-FR", "Annuler")]
 		[InlineData(Language.Netherland, "nl-NL", "Annuleren")]
+		[InlineData(Language.Russian, "ru-RU", "Отмена")]
 		public void SetLanguageSwitchesThreadAndTexts(Language language, string culture, string cancel)
 		{
 			var wrapper = new ResourceWrapper();
