@@ -1,9 +1,12 @@
 using System;
 using System.Linq;
+using System.Text;
 using System.Text.RegularExpressions;
 using LangResources;
 
 // Usage: dotnet run --project example -- <Language> <key>...
+// Print every language's texts, also where the console's own code page lacks them, such as Cyrillic.
+Console.OutputEncoding = Encoding.UTF8;
 var wrapper = new ResourceWrapper();
 wrapper.PropertyChanged += (sender, e) =>
 {

@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using Xunit;
 
@@ -88,6 +91,20 @@ namespace LangResources.Tests
 			StringTable.Culture = new CultureInfo("en");
 
 			Assert.Equal("Cancel", StringTable._Cancel);
+		}
+
+		[Fact]
+		public void ExamplePrintsTextsThatTheConsoleCodePageLacks()
+		{
+			// A locale without Cyrillic stands for a console code page such as Windows' default one.
+			var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 };
+			foreach (var arg in new[] { Path.Combine(AppContext.BaseDirectory, "example.dll"), "Russian", "_Cancel" })
+				start.ArgumentList.Add(arg);
+			start.Environment["LC_ALL"] = "en_US.ISO-8859-1";
+			using var process = Process.Start(start);
+
+			Assert.Equal("_Cancel: Отмена", process.StandardOutput.ReadToEnd().TrimEnd());
+			process.WaitForExit();
 		}
 	}
 }
