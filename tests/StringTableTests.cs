@@ -97,9 +97,9 @@ namespace LangResources.Tests
 		public void ExamplePrintsTextsThatTheConsoleCodePageLacks()
 		{
 			// A locale without Cyrillic stands for a console code page such as Windows' default one.
-			var start = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 };
-			foreach (var arg in new[] { Path.Combine(AppContext.BaseDirectory, "example.dll"), "Russian", "_Cancel" })
-				start.ArgumentList.Add(arg);
+			var example = Path.Combine(AppContext.BaseDirectory, "example.dll");
+			var start = new ProcessStartInfo("dotnet", new[] { example, "Russian", "_Cancel" })
+				{ RedirectStandardOutput = true, StandardOutputEncoding = Encoding.UTF8 };
 			start.Environment["LC_ALL"] = "en_US.ISO-8859-1";
 			using var process = Process.Start(start);
 
